@@ -27,9 +27,6 @@ namespace WebApplicationUsingWebService.Tests {
         private static readonly string[] Fields = { "FirstName", "LastName", "City", "Zip" };
         private readonly SampleServiceClient client = new SampleServiceClient();
 
-        public SampleServiceClientTests(ServiceFixture service) {
-        }
-
         public void Dispose() {
             client.Close();
         }
